@@ -1,0 +1,9 @@
+namespace Milavik.Collecteur
+{
+    /// <summary>
+    /// Diagnostic d'un serveur ou d'un item.
+    /// </summary>
+    public class Diagnostic
+    {
+    }
+}
