@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+
+namespace Milavik.Collecteur
+{
+    /// <summary>
+    /// Exemple : chaque argument TIMESTAMP=VALEUR est une requête de lecture, TIMESTAMP seul une
+    /// requête dont l'événement n'est pas encore lu ; affiche les données collectées, la plus récente d'abord.
+    /// </summary>
+    public class Program
+    {
+        /// <summary>
+        /// Point d'entrée.
+        /// </summary>
+        /// <param name="args">Requêtes TIMESTAMP[=VALEUR].</param>
+        public static void Main(string[] args)
+        {
+            List<ServerTools.ItemToRead> requests = new List<ServerTools.ItemToRead>();
+            foreach (string arg in args)
+            {
+                string[] parts = arg.Split(new[] { '=' }, 2);
+                Evolution evt = parts.Length == 2 ? new Evolution { value = parts[1] } : null;
+                requests.Add(new ServerTools.ItemToRead(null, long.Parse(parts[0]), evt));
+            }
+
+            ServerTools.ExtractValue extract = ServerTools.ExtractVal;
+            List<Data> datas = new List<Data>();
+            foreach (ServerTools.ItemToRead request in requests)
+                datas.Add(new Data(request.Item, extract(request.Event), 0, (long)request.Tag));
+            datas.Sort();
+
+            foreach (Data data in datas)
+                Console.WriteLine(data.TimeStamp + " " + data.DataValue);
+        }
+    }
+}
