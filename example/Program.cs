@@ -15,18 +15,15 @@ namespace Milavik.Collecteur
         /// <param name="args">Requêtes TIMESTAMP[=VALEUR].</param>
         public static void Main(string[] args)
         {
-            List<ServerTools.ItemToRead> requests = new List<ServerTools.ItemToRead>();
+            ServerTools.ExtractValue extract = ServerTools.ExtractVal;
+            List<Data> datas = new List<Data>();
             foreach (string arg in args)
             {
                 string[] parts = arg.Split(new[] { '=' }, 2);
                 Evolution evt = parts.Length == 2 ? new Evolution { value = parts[1] } : null;
-                requests.Add(new ServerTools.ItemToRead(null, long.Parse(parts[0]), evt));
-            }
-
-            ServerTools.ExtractValue extract = ServerTools.ExtractVal;
-            List<Data> datas = new List<Data>();
-            foreach (ServerTools.ItemToRead request in requests)
+                ServerTools.ItemToRead request = new ServerTools.ItemToRead(null, long.Parse(parts[0]), evt);
                 datas.Add(new Data(request.Item, extract(request.Event), 0, (long)request.Tag));
+            }
             datas.Sort();
 
             foreach (Data data in datas)
